@@ -1,0 +1,420 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Management;
+using System.Net.NetworkInformation;
+using System.Reflection;
+using System.Windows;
+
+using Microsoft.Win32;
+
+namespace SIDEXIS4_PCCheck
+{
+    /// <summary>
+    /// Static WMI, registry and file probes that return display strings. VideoMemory is state
+    /// shared between the two graphics methods.
+    /// </summary>
+    class GetWorkstationValues
+    {
+        public static long VideoMemory;
+
+        /// <summary>
+        /// With several Win32_Processor instances, the last one wins. If there are none, the result
+        /// is an empty string.
+        /// </summary>
+        public static string GetprocName()
+        {
+            var objtrl = new ManagementObjectSearcher("Select Name from Win32_Processor");
+
+            var proceName = string.Empty;
+            foreach (var proc in objtrl.Get().Cast<ManagementObject>())
+            {
+                proceName = proc.GetPropertyValue("Name").ToString();
+            }
+
+            return proceName;
+        }
+
+        public static string GetProcSpeed()
+        {
+            var objtrl = new ManagementObjectSearcher("Select CurrentClockSpeed from Win32_Processor");
+
+            string procSpeed = string.Empty;
+
+            // CurrentClockSpeed is in MHz, so dividing by 1000 gives GHz: 3400 becomes "3.4". The
+            // last processor wins.
+            var pr = objtrl.Get().Cast<ManagementObject>().Select(proc => proc.GetPropertyValue("CurrentClockSpeed").ToString()).Select(Convert.ToDecimal).Select(speeddec => speeddec / 1000);
+
+            foreach (var pro in pr)
+            {
+                procSpeed = Convert.ToString(pro, CultureInfo.InvariantCulture);
+            }
+            var result = procSpeed;
+            return result;
+        }
+
+        public static string GetProcCores()
+        {
+            // Counts logical processors, so hyper-threaded cores are counted more than once.
+            return Environment.ProcessorCount.ToString();
+        }
+
+        public static string GetHostname()
+        {
+            var objtrl = new ManagementObjectSearcher("Select CSName from Win32_OperatingSystem");
+
+            var hostName = string.Empty;
+            foreach (var proc in objtrl.Get())
+            {
+                hostName = proc.GetPropertyValue("CSName").ToString();
+            }
+            return hostName;
+        }
+
+        public static string GetOsName()
+        {
+            var objtrl = new ManagementObjectSearcher("Select Caption from Win32_OperatingSystem");
+
+            var osName = string.Empty;
+            foreach (var proc in objtrl.Get())
+            {
+                osName = proc.GetPropertyValue("Caption").ToString();
+            }
+            return osName;
+        }
+
+        public static string GetRAMsize()
+        {
+            var vm = new ManagementClass("Win32_ComputerSystem");
+            var col = vm.GetInstances();
+
+            foreach (ManagementObject ramsize in col)
+            {
+                // Returns on the first instance. Dividing by 2^30 gives GiB rounded to a whole
+                // number: 17,091,000,000 bytes is 15.9 and becomes "16".
+                return Convert.ToString(Math.Round(Convert.ToDouble(ramsize.Properties["TotalPhysicalMemory"].Value) / 1073741824, 0), CultureInfo.InvariantCulture);
+            }
+            // Reached only when Win32_ComputerSystem has no instance.
+            return "RAMsize";
+
+        }
+
+        /// <summary>
+        /// Looks only at drive C. The value in GiB is rounded to two places and then truncated:
+        /// 117.996 becomes 118.00, giving "118", while 117.4 gives "117".
+        /// </summary>
+        public static string GetFreeSpace()
+        {
+            const string driv = "C";
+            var disk = new ManagementObject($"Win32_LogicalDisk.DeviceID=\"{driv}:\"");
+            disk.Get();
+
+            var bytes = Convert.ToDecimal(disk["FreeSpace"]);
+            var kb = bytes / 1024;
+            var mb = kb / 1024;
+            var gb = mb / 1024;
+            var r = Math.Round(gb, 2);
+            var i = Math.Truncate(r);
+
+            var freespaces = Convert.ToString(i);
+            return freespaces;
+        }
+
+        /// <summary>
+        /// Reads the processor's DataWidth, such as "64". The last instance wins.
+        /// </summary>
+        public static string GetArchitecture()
+        {
+            var objtrl = new ManagementObjectSearcher("Select DataWidth from Win32_Processor");
+
+            var osbit = string.Empty;
+            foreach (var proc in objtrl.Get())
+            {
+                osbit = proc.GetPropertyValue("DataWidth").ToString();
+
+
+            }
+            return osbit;
+        }
+
+        /// <summary>
+        /// Keeps the adapter with the largest AdapterRAM, and a tie goes to the later one. The
+        /// method stores that size in VideoMemory for GetGraphicsMemory, so call it first.
+        /// VideoMemory is never reset, so a repeat call compares against the earlier value.
+        /// </summary>
+        public static string GetGraphicsCardName()
+        {
+            var objtrl = new ManagementObjectSearcher("Select * from Win32_VideoController");
+
+            var graphicCardName = string.Empty;
+            try
+            {
+                foreach (var ramSize in objtrl.Get())
+                {
+                    var item = (ManagementObject)ramSize;
+                    // A null AdapterRAM converts to 0. A value that cannot convert throws
+                    // InvalidCastException, which is caught below, and the name found so far is
+                    // kept.
+                    if (!(Convert.ToInt64(item.GetPropertyValue("AdapterRAM")) >= VideoMemory)) continue;
+                    VideoMemory = Convert.ToInt64(item.GetPropertyValue("AdapterRAM"));
+                    graphicCardName = item.GetPropertyValue("Caption").ToString();
+                }
+            }
+            catch (InvalidCastException)
+            {
+            }
+            return graphicCardName;
+        }
+
+        /// <summary>
+        /// Converts VideoMemory from bytes to MiB in place: 4294967296 becomes 4096. A second call
+        /// divides again. Zero gives an empty string.
+        /// </summary>
+        public static string GetGraphicsMemory()
+        {
+            var result = string.Empty;
+            try
+            {
+                if (VideoMemory == 0) return result;
+                VideoMemory = (int)(VideoMemory / (1024 * 1024));
+                result = Convert.ToString(VideoMemory);
+            }
+            catch (InvalidCastException)
+            {
+            }
+            return result;
+        }
+
+        public static string GetDotNetVersion()
+        {
+            const string subkey = @"SOFTWARE\Microsoft\NET Framework Setup\NDP";
+            var installedVersions = Registry.LocalMachine.OpenSubKey(subkey);
+
+            if (installedVersions != null)
+            {
+                var pro = installedVersions.GetSubKeyNames();
+                // Drops the leading "v" of the last subkey name, so "v4" gives "4, SP0" when there
+                // is no SP value.
+                var remove = pro[pro.Length - 1].Remove(0, 1);
+                var value = Convert.ToDouble(remove, CultureInfo.InvariantCulture);
+                var modify = installedVersions.OpenSubKey(pro[pro.Length - 1]);
+                var servicePack = Convert.ToInt32(modify.GetValue("SP", 0));
+                return Convert.ToString(value, CultureInfo.InvariantCulture) + ", SP" + Convert.ToString(servicePack);
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Uses the 32-bit registry view. A missing Release value converts to 0 and gives "No 4.5
+        /// or later version detected".
+        /// </summary>
+        public static string Get45Or451FromRegistry()
+        {
+            using (var ndpKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).
+            OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\"))
+            {
+                var releaseKey = Convert.ToInt32(ndpKey.GetValue("Release"));
+                var result = CheckFor45DotVersion(releaseKey);
+                return result;
+            }
+        }
+
+        /// <summary>
+        /// Thresholds are checked from highest to lowest so the newest match wins. For example,
+        /// 378675 gives "4.5.1 or later".
+        /// </summary>
+        public static string CheckFor45DotVersion(int releaseKey)
+        {
+            if (releaseKey >= 379893)
+            {
+                return "4.5.2 or later";
+            }
+            if (releaseKey >= 378675)
+            {
+                return "4.5.1 or later";
+            }
+            return releaseKey >= 378389 ? "4.5 or later" : "No 4.5 or later version detected";
+        }
+        /// <summary>
+        /// Only an exception from the 64-bit view triggers the 32-bit view. A missing 64-bit key
+        /// returns null without trying the 32-bit one.
+        /// </summary>
+        public static string GetLastUpdate()
+        {
+            try
+            {
+                try
+                {
+                    using (var regKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry64).
+                        OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update\Results\Install"))
+                    {
+                        if (regKey != null)
+                        {
+                            var result = Convert.ToString(regKey.
+                                GetValue("LastSuccessTime"));
+                            return result;
+                        }
+                    }
+                }
+                catch (Exception)
+                {
+                    using (var regKey = RegistryKey.OpenBaseKey(RegistryHive.LocalMachine, RegistryView.Registry32).
+                        OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\WindowsUpdate\Auto Update\Results\Install"))
+                    {
+                        if (regKey != null)
+                        {
+                            var result = Convert.ToString(regKey.
+                                GetValue("LastSuccessTime"));
+                            return result;
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Unable to get last update time, click OK to continue");
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// True when a machine matches a known hypervisor: Microsoft with "VIRTUAL" in the model,
+        /// Parallels, VMware, or the model exactly "VirtualBox".
+        /// </summary>
+        public static bool CheckforVm()
+        {
+            using (var searcher = new ManagementObjectSearcher("Select * from Win32_ComputerSystem"))
+            {
+                using (var items = searcher.Get())
+                {
+                    var checkmanufacturer = (from item in items.Cast<ManagementBaseObject>() select new { item, manufacturer = item["Manufacturer"].ToString().ToLower() }).
+                        Where(e => (e.manufacturer == "microsoft corporation" && e.item["Model"].ToString().ToUpperInvariant().Contains("VIRTUAL")) ||
+                        e.manufacturer.Contains("parallels") || e.manufacturer.Contains("vmware") || e.item["Model"].ToString() == "VirtualBox").
+                        Select(e => e.item);
+                    if (checkmanufacturer.Any())
+                    {
+                        return true;
+                    }
+                }
+            }
+            return false;
+        }
+
+        public static string TryGetSidexisVersion()
+        {
+            var ProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles");
+            // Removes " (x86)" so that a 32-bit process still looks in the 64-bit Program Files
+            // folder.
+            ProgramFiles = ProgramFiles.Replace(" (x86)", string.Empty);
+            string galileosPlugin = ProgramFiles + @"\Evvovik\Sidexis4\Sidexis4.exe";
+            string myName = "C:\\Sidexis\\Sidexis.exe";
+
+            // Sidexis4 under Program Files is checked before the fixed C:\Sidexis path. The result
+            // is null when neither exists.
+            if (File.Exists(galileosPlugin))
+            {
+                var version = Convert.ToString(AssemblyName.GetAssemblyName(galileosPlugin).Version);
+                // Keeps the first five characters: "4.3.1.12345" becomes "4.3.1".
+                var value = version.Substring(0, 5);
+                return value;
+            }
+            else if (File.Exists(myName))
+            {
+                var version = Convert.ToString(AssemblyName.GetAssemblyName(myName).Version);
+                var value = version.Substring(0, 5);
+                return value;
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Galileos wins when both are installed. ProgramFiles is used as is here, without removing
+        /// " (x86)".
+        /// </summary>
+        public static string GetPluginType()
+        {
+            var programFiles = Environment.GetEnvironmentVariable("ProgramFiles");
+            string galileosPlugin = programFiles + @"\Evvovik\GALILEOS\CBClient\CBClient.exe";
+            string xg3dPlugin = programFiles + @"\Evvovik\XG3D\Plugin\XG3D.exe";
+            if (File.Exists(galileosPlugin))
+                return "Galileos";
+            if (File.Exists(xg3dPlugin))
+                return "XG3D";
+            return "No Plugin Installed";
+        }
+
+        /// <summary>
+        /// Galileos errors are shown to the user. XG3D is tried without an existence check, and any
+        /// failure there returns null.
+        /// </summary>
+        public static string GetPluginVersion()
+        {
+            var ProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles");
+            string galileosPlugin = ProgramFiles + @"\Evvovik\GALILEOS\CBClient\CBClient.exe";
+            try
+            {
+                if (File.Exists(galileosPlugin))
+                {
+                    var pluginVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(galileosPlugin);
+                    var product = pluginVersion.ProductVersion;
+                    // Removes all separators: "1, 2, 3, 4" becomes "1234".
+                    product = product.Replace(",", ".");
+                    product = product.Replace(" ", string.Empty);
+                    product = product.Replace(".", string.Empty);
+                    return product;
+                }
+            }
+            catch (Exception ex)
+            {
+                MessageBox.Show(ex.Message);
+                return null;
+            }
+            string xg3dPlugin = ProgramFiles + @"\Evvovik\XG3D\Plugin\XG3D.exe";
+            try
+            {
+                var pluginVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(xg3dPlugin);
+                var product = pluginVersion.ProductVersion;
+                product = product.Replace(",", ".");
+                product = product.Replace(" ", string.Empty);
+                product = product.Replace(".", string.Empty);
+                return product;
+            }
+            catch (Exception)
+            {
+            }
+            return null;
+        }
+
+        /// <summary>
+        /// Takes the first interface, in enumeration order, whose name contains "Local Area
+        /// Connection" or "Ethernet". It returns "0" when none matches. Speed is in bit/s, so
+        /// 1,000,000,000 becomes "1000".
+        /// </summary>
+        public static string NetworkSpeed()
+        {
+            var networkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
+            var speedMbps = (long)0;
+            foreach (var network in networkInterfaces)
+            {
+                if (network.Name.Contains("Local Area Connection"))
+                {
+                    speedMbps = network.Speed;
+                    speedMbps = speedMbps / 1000000;//bps -> Mbps
+                    break;
+                }
+                if (network.Name.Contains("Ethernet"))
+                {
+                    speedMbps = network.Speed;
+                    speedMbps = speedMbps / 1000000;//bps -> Mbps
+                    break;
+                }
+            }
+            var results = Convert.ToString(speedMbps);
+            return results;
+        }
+
+    }
+
+}
