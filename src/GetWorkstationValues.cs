@@ -6,7 +6,7 @@ using System.Linq;
 using System.Management;
 using System.Net.NetworkInformation;
 using System.Reflection;
-using System.Windows;
+using MessageBox = System.Windows.Forms.MessageBox;
 
 using Microsoft.Win32;
 

@@ -52,7 +52,7 @@ namespace SIDEXIS4_PCCheck.Helper
                 mainViewModel.WorkstationButton = true;
                 var practiceInfo = new PracticeInformation();
                 practiceInfo.Workstation.Add(currentWorkstation);
-                XmlHelper.SerializeObject<PracticeInformation>(FileManager.WorkstationFilePath(), practiceInfo);
+                XmlHelper.SerializeObject(FileManager.WorkstationFilePath(), practiceInfo);
             }
         }
      

@@ -8,7 +8,7 @@ namespace SIDEXIS4_PCCheck.View
     public partial class ResultView : UserControl
     {
         /// <summary>
-        /// Only loads the markup; the DataGrid declares no columns or binding there.
+        /// Loads the markup, whose grids show the workstations and the ticked plugins.
         /// </summary>
         public ResultView()
         {
