@@ -344,24 +344,24 @@ namespace SIDEXIS4_PCCheck.Forms
 
                 // Unlike the workstation version check, a missing version here gives red, because
                 // the compatibility test needs a version.
-                if (this.dgvHardwareCheck.Columns.Contains("SIDICOMPs") && this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPs"].Value.ToString().Contains("True"))
+                if (this.dgvHardwareCheck.Columns.Contains("SIDICOMPS") && this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPS"].Value.ToString().Contains("True"))
                 {
                     if (_currentVersion != null && _currentVersion.IsSiDicomCompatibleWithSidexisVersion())
                     {
-                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPs"].Style.BackColor = Color.Green;
-                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPs"].Value           = "";
+                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPS"].Style.BackColor = Color.Green;
+                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPS"].Value           = "";
                     }
                     else
                     {
-                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPs"].Style.BackColor = Color.Red;
-                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPs"].Value           = "";
+                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPS"].Style.BackColor = Color.Red;
+                        this.dgvHardwareCheck.Rows[0].Cells["SIDICOMPS"].Value           = "";
                     }
                 }
 
-                if (this.dgvHardwareCheck.Columns.Contains("SIDICOMWls") && this.dgvHardwareCheck.Rows[0].Cells["SIDICOMWls"].Value.ToString().Contains("True"))
+                if (this.dgvHardwareCheck.Columns.Contains("SIDICOMWLS") && this.dgvHardwareCheck.Rows[0].Cells["SIDICOMWLS"].Value.ToString().Contains("True"))
                 {
-                    this.dgvHardwareCheck.Rows[0].Cells["SIDICOMWls"].Style.BackColor = Color.Green;
-                    this.dgvHardwareCheck.Rows[0].Cells["SIDICOMWls"].Value           = "";
+                    this.dgvHardwareCheck.Rows[0].Cells["SIDICOMWLS"].Style.BackColor = Color.Green;
+                    this.dgvHardwareCheck.Rows[0].Cells["SIDICOMWLS"].Value           = "";
                 }
 
                 if (this.dgvHardwareCheck.Columns.Contains("DICOMImExport") && this.dgvHardwareCheck.Rows[0].Cells["DICOMImExport"].Value.ToString().Contains("True"))
