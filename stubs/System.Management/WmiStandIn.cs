@@ -75,7 +75,7 @@ namespace System.Management
 
     public class ManagementObject : ManagementBaseObject
     {
-        private readonly string _path;
+        internal readonly string Path;
 
         internal ManagementObject(XElement instance) : base(instance)
         {
@@ -86,12 +86,12 @@ namespace System.Management
         /// </summary>
         public ManagementObject(string path) : base(null)
         {
-            _path = path;
+            Path = path;
         }
 
         public void Get()
         {
-            var match = Regex.Match(_path, @"^(\w+)\.(\w+)=""?([^""]*)""?$");
+            var match = Regex.Match(Path, @"^(\w+)\.(\w+)=""?([^""]*)""?$");
             Instance = MachineFile.Instances(match.Groups[1].Value)
                 .FirstOrDefault(instance => (string)instance.Attribute(match.Groups[2].Value) == match.Groups[3].Value);
         }
@@ -99,16 +99,13 @@ namespace System.Management
 
     public class ManagementClass : ManagementObject
     {
-        private readonly string _className;
-
         public ManagementClass(string path) : base(path)
         {
-            _className = path;
         }
 
         public ManagementObjectCollection GetInstances()
         {
-            return new ManagementObjectCollection(MachineFile.Instances(_className));
+            return new ManagementObjectCollection(MachineFile.Instances(Path));
         }
     }
 
