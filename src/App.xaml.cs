@@ -86,7 +86,7 @@ namespace SIDEXIS4_PCCheck
             var current = Process.GetCurrentProcess();
             var processes = Process.GetProcessesByName(current.ProcessName);
 
-            return processes.Where(process => process.Id != current.Id).Any(process => Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == current.MainModule.FileName);
+            return processes.Where(process => process.Id != current.Id).Any(process => Assembly.GetExecutingAssembly().Location.Replace("/", "\\") == process.MainModule.FileName);
         }
     }
 }

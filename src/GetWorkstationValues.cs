@@ -190,18 +190,21 @@ namespace SIDEXIS4_PCCheck
         public static string GetDotNetVersion()
         {
             const string subkey = @"SOFTWARE\Microsoft\NET Framework Setup\NDP";
-            var installedVersions = Registry.LocalMachine.OpenSubKey(subkey);
-
-            if (installedVersions != null)
+            using (var installedVersions = Registry.LocalMachine.OpenSubKey(subkey))
             {
-                var pro = installedVersions.GetSubKeyNames();
-                // Drops the leading "v" of the last subkey name, so "v4" gives "4, SP0" when there
-                // is no SP value.
-                var remove = pro[pro.Length - 1].Remove(0, 1);
-                var value = Convert.ToDouble(remove, CultureInfo.InvariantCulture);
-                var modify = installedVersions.OpenSubKey(pro[pro.Length - 1]);
-                var servicePack = Convert.ToInt32(modify.GetValue("SP", 0));
-                return Convert.ToString(value, CultureInfo.InvariantCulture) + ", SP" + Convert.ToString(servicePack);
+                if (installedVersions != null)
+                {
+                    var pro = installedVersions.GetSubKeyNames();
+                    // Drops the leading "v" of the last subkey name, so "v4" gives "4, SP0" when there
+                    // is no SP value.
+                    var remove = pro[pro.Length - 1].Remove(0, 1);
+                    var value = Convert.ToDouble(remove, CultureInfo.InvariantCulture);
+                    using (var modify = installedVersions.OpenSubKey(pro[pro.Length - 1]))
+                    {
+                        var servicePack = Convert.ToInt32(modify.GetValue("SP", 0));
+                        return Convert.ToString(value, CultureInfo.InvariantCulture) + ", SP" + Convert.ToString(servicePack);
+                    }
+                }
             }
             return null;
         }
@@ -316,14 +319,14 @@ namespace SIDEXIS4_PCCheck
             if (File.Exists(galileosPlugin))
             {
                 var version = Convert.ToString(AssemblyName.GetAssemblyName(galileosPlugin).Version);
-                // Keeps the first five characters: "4.3.1.12345" becomes "4.3.1".
-                var value = version.Substring(0, 5);
+                // Keeps the first three parts: "4.3.1.12345" becomes "4.3.1".
+                var value = new Version(version).ToString(3);
                 return value;
             }
             else if (File.Exists(myName))
             {
                 var version = Convert.ToString(AssemblyName.GetAssemblyName(myName).Version);
-                var value = version.Substring(0, 5);
+                var value = new Version(version).ToString(3);
                 return value;
             }
             return null;

@@ -63,6 +63,11 @@ namespace PCCheck.Tests
                 Assert.Equal("Orange", items["SyncServices"].Style.BackColor.Name);
                 Assert.Equal(" nur 2D", items["SyncServices"].Value);
                 Assert.Equal("Red", items["DoctorNotifedExamsAndTemplates"].Style.BackColor.Name);
+
+                // A refresh after the form has loaded, and so closed its reader, colours the same report again.
+                form.RefreshData();
+                Assert.Equal("Red", form.dgvWorkstation.Rows[1].Cells["ProcessorCores"].Style.BackColor.Name);
+                Assert.Equal(" nur 2D", Find<DataGridView>(form, "dgvHardwareCheck").Rows[0].Cells["SyncServices"].Value);
             }
         }
 

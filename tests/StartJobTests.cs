@@ -1,6 +1,8 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Reflection.Emit;
 using SIDEXIS4_PCCheck;
 using SIDEXIS4_PCCheck.Helper;
 using SIDEXIS4_PCCheck.ViewModel;
@@ -96,11 +98,15 @@ namespace PCCheck.Tests
             // A real assembly stands for each program that the probes look for.
             var assembly = typeof(WorkstationProvider).Assembly.Location;
             Place(assembly, "Evvovik", "XG3D", "Plugin", "XG3D.exe");
-            Place(assembly, "Evvovik", "Sidexis4", "Sidexis4.exe");
+            // The imaging software's own assembly, with two-digit version parts.
+            var sidexis = AppDomain.CurrentDomain.DefineDynamicAssembly(new AssemblyName("Sidexis4") { Version = new Version(4, 10, 12, 345) },
+                                                                        AssemblyBuilderAccess.Save, Directory.CreateDirectory(Path.Combine(_programFiles, "Evvovik", "Sidexis4")).FullName);
+            sidexis.DefineDynamicModule("Sidexis4.exe", "Sidexis4.exe");
+            sidexis.Save("Sidexis4.exe");
             Assert.Equal("XG3D", GetWorkstationValues.GetPluginType());
             Assert.StartsWith("100", GetWorkstationValues.GetPluginVersion());
             Assert.DoesNotContain(".", GetWorkstationValues.GetPluginVersion());
-            Assert.Equal("1.0.0", GetWorkstationValues.TryGetSidexisVersion());
+            Assert.Equal("4.10.12", GetWorkstationValues.TryGetSidexisVersion());
 
             Place(assembly, "Evvovik", "GALILEOS", "CBClient", "CBClient.exe");
             Assert.Equal("Galileos", GetWorkstationValues.GetPluginType());

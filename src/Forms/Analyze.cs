@@ -17,6 +17,7 @@ namespace SIDEXIS4_PCCheck.Forms
     public partial class Analyze : Form
     {
         private DataSet _ds;
+        private DataSet _report;
         private readonly XmlReader _docXml;
         private readonly Version _currentVersion;
 
@@ -34,11 +35,16 @@ namespace SIDEXIS4_PCCheck.Forms
 
         public void GetWorkstationValues()
         {
-            _ds = new DataSet();
-            // ReadXml consumes the reader given to the constructor. The workstation table is at
+            // ReadXml consumes the reader given to the constructor, so the report is read once and
+            // each call, a refresh included, works on a fresh copy of it. The workstation table is at
             // index 1 and the practice table at index 2, so both depend on the element order in
             // the saved report.
-            _ds.ReadXml(_docXml);
+            if (_report == null)
+            {
+                _report = new DataSet();
+                _report.ReadXml(_docXml);
+            }
+            _ds = _report.Copy();
 
             // Every named cell read below must be a column of this table. Otherwise the name
             // lookup throws ArgumentException.
