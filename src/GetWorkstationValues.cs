@@ -318,15 +318,15 @@ namespace SIDEXIS4_PCCheck
             // is null when neither exists.
             if (File.Exists(galileosPlugin))
             {
-                var version = Convert.ToString(AssemblyName.GetAssemblyName(galileosPlugin).Version);
+                var version = AssemblyName.GetAssemblyName(galileosPlugin).Version;
                 // Keeps the first three parts: "4.3.1.12345" becomes "4.3.1".
-                var value = new Version(version).ToString(3);
+                var value = version.ToString(3);
                 return value;
             }
             else if (File.Exists(myName))
             {
-                var version = Convert.ToString(AssemblyName.GetAssemblyName(myName).Version);
-                var value = new Version(version).ToString(3);
+                var version = AssemblyName.GetAssemblyName(myName).Version;
+                var value = version.ToString(3);
                 return value;
             }
             return null;
