@@ -26,33 +26,32 @@ namespace SIDEXIS4_PCCheck
         /// </summary>
         public static string GetprocName()
         {
-            var objtrl = new ManagementObjectSearcher("Select Name from Win32_Processor");
+            var searcher = new ManagementObjectSearcher("Select Name from Win32_Processor");
 
-            var proceName = string.Empty;
-            foreach (var proc in objtrl.Get().Cast<ManagementObject>())
+            var processorName = string.Empty;
+            foreach (var proc in searcher.Get().Cast<ManagementObject>())
             {
-                proceName = proc.GetPropertyValue("Name").ToString();
+                processorName = proc.GetPropertyValue("Name").ToString();
             }
 
-            return proceName;
+            return processorName;
         }
 
         public static string GetProcSpeed()
         {
-            var objtrl = new ManagementObjectSearcher("Select CurrentClockSpeed from Win32_Processor");
+            var searcher = new ManagementObjectSearcher("Select CurrentClockSpeed from Win32_Processor");
 
             string procSpeed = string.Empty;
 
             // CurrentClockSpeed is in MHz, so dividing by 1000 gives GHz: 3400 becomes "3.4". The
             // last processor wins.
-            var pr = objtrl.Get().Cast<ManagementObject>().Select(proc => proc.GetPropertyValue("CurrentClockSpeed").ToString()).Select(Convert.ToDecimal).Select(speeddec => speeddec / 1000);
+            var speedsInGhz = searcher.Get().Cast<ManagementObject>().Select(proc => proc.GetPropertyValue("CurrentClockSpeed").ToString()).Select(Convert.ToDecimal).Select(speedInMhz => speedInMhz / 1000);
 
-            foreach (var pro in pr)
+            foreach (var speedInGhz in speedsInGhz)
             {
-                procSpeed = Convert.ToString(pro, CultureInfo.InvariantCulture);
+                procSpeed = Convert.ToString(speedInGhz, CultureInfo.InvariantCulture);
             }
-            var result = procSpeed;
-            return result;
+            return procSpeed;
         }
 
         public static string GetProcCores()
@@ -63,38 +62,38 @@ namespace SIDEXIS4_PCCheck
 
         public static string GetHostname()
         {
-            var objtrl = new ManagementObjectSearcher("Select CSName from Win32_OperatingSystem");
+            var searcher = new ManagementObjectSearcher("Select CSName from Win32_OperatingSystem");
 
             var hostName = string.Empty;
-            foreach (var proc in objtrl.Get())
+            foreach (var operatingSystem in searcher.Get())
             {
-                hostName = proc.GetPropertyValue("CSName").ToString();
+                hostName = operatingSystem.GetPropertyValue("CSName").ToString();
             }
             return hostName;
         }
 
         public static string GetOsName()
         {
-            var objtrl = new ManagementObjectSearcher("Select Caption from Win32_OperatingSystem");
+            var searcher = new ManagementObjectSearcher("Select Caption from Win32_OperatingSystem");
 
             var osName = string.Empty;
-            foreach (var proc in objtrl.Get())
+            foreach (var operatingSystem in searcher.Get())
             {
-                osName = proc.GetPropertyValue("Caption").ToString();
+                osName = operatingSystem.GetPropertyValue("Caption").ToString();
             }
             return osName;
         }
 
         public static string GetRAMsize()
         {
-            var vm = new ManagementClass("Win32_ComputerSystem");
-            var col = vm.GetInstances();
+            var computerSystemClass = new ManagementClass("Win32_ComputerSystem");
+            var computerSystems = computerSystemClass.GetInstances();
 
-            foreach (ManagementObject ramsize in col)
+            foreach (ManagementObject computerSystem in computerSystems)
             {
                 // Returns on the first instance. Dividing by 2^30 gives GiB rounded to a whole
                 // number: 17,091,000,000 bytes is 15.9 and becomes "16".
-                return Convert.ToString(Math.Round(Convert.ToDouble(ramsize.Properties["TotalPhysicalMemory"].Value) / 1073741824, 0), CultureInfo.InvariantCulture);
+                return Convert.ToString(Math.Round(Convert.ToDouble(computerSystem.Properties["TotalPhysicalMemory"].Value) / 1073741824, 0), CultureInfo.InvariantCulture);
             }
             // Reached only when Win32_ComputerSystem has no instance.
             return "RAMsize";
@@ -107,19 +106,18 @@ namespace SIDEXIS4_PCCheck
         /// </summary>
         public static string GetFreeSpace()
         {
-            const string driv = "C";
-            var disk = new ManagementObject($"Win32_LogicalDisk.DeviceID=\"{driv}:\"");
+            const string drive = "C";
+            var disk = new ManagementObject($"Win32_LogicalDisk.DeviceID=\"{drive}:\"");
             disk.Get();
 
             var bytes = Convert.ToDecimal(disk["FreeSpace"]);
             var kb = bytes / 1024;
             var mb = kb / 1024;
             var gb = mb / 1024;
-            var r = Math.Round(gb, 2);
-            var i = Math.Truncate(r);
+            var roundedGb = Math.Round(gb, 2);
+            var wholeGb = Math.Truncate(roundedGb);
 
-            var freespaces = Convert.ToString(i);
-            return freespaces;
+            return Convert.ToString(wholeGb);
         }
 
         /// <summary>
@@ -127,16 +125,16 @@ namespace SIDEXIS4_PCCheck
         /// </summary>
         public static string GetArchitecture()
         {
-            var objtrl = new ManagementObjectSearcher("Select DataWidth from Win32_Processor");
+            var searcher = new ManagementObjectSearcher("Select DataWidth from Win32_Processor");
 
-            var osbit = string.Empty;
-            foreach (var proc in objtrl.Get())
+            var dataWidth = string.Empty;
+            foreach (var proc in searcher.Get())
             {
-                osbit = proc.GetPropertyValue("DataWidth").ToString();
+                dataWidth = proc.GetPropertyValue("DataWidth").ToString();
 
 
             }
-            return osbit;
+            return dataWidth;
         }
 
         /// <summary>
@@ -146,20 +144,19 @@ namespace SIDEXIS4_PCCheck
         /// </summary>
         public static string GetGraphicsCardName()
         {
-            var objtrl = new ManagementObjectSearcher("Select * from Win32_VideoController");
+            var searcher = new ManagementObjectSearcher("Select * from Win32_VideoController");
 
             var graphicCardName = string.Empty;
             try
             {
-                foreach (var ramSize in objtrl.Get())
+                foreach (var videoController in searcher.Get())
                 {
-                    var item = (ManagementObject)ramSize;
                     // A null AdapterRAM converts to 0. A value that cannot convert throws
                     // InvalidCastException, which is caught below, and the name found so far is
                     // kept.
-                    if (!(Convert.ToInt64(item.GetPropertyValue("AdapterRAM")) >= VideoMemory)) continue;
-                    VideoMemory = Convert.ToInt64(item.GetPropertyValue("AdapterRAM"));
-                    graphicCardName = item.GetPropertyValue("Caption").ToString();
+                    if (!(Convert.ToInt64(videoController.GetPropertyValue("AdapterRAM")) >= VideoMemory)) continue;
+                    VideoMemory = Convert.ToInt64(videoController.GetPropertyValue("AdapterRAM"));
+                    graphicCardName = videoController.GetPropertyValue("Caption").ToString();
                 }
             }
             catch (InvalidCastException)
@@ -178,7 +175,7 @@ namespace SIDEXIS4_PCCheck
             try
             {
                 if (VideoMemory == 0) return result;
-                VideoMemory = (int)(VideoMemory / (1024 * 1024));
+                VideoMemory = VideoMemory / (1024 * 1024);
                 result = Convert.ToString(VideoMemory);
             }
             catch (InvalidCastException)
@@ -194,15 +191,15 @@ namespace SIDEXIS4_PCCheck
             {
                 if (installedVersions != null)
                 {
-                    var pro = installedVersions.GetSubKeyNames();
+                    var versionKeyNames = installedVersions.GetSubKeyNames();
                     // Drops the leading "v" of the last subkey name, so "v4" gives "4, SP0" when there
                     // is no SP value.
-                    var remove = pro[pro.Length - 1].Remove(0, 1);
-                    var value = Convert.ToDouble(remove, CultureInfo.InvariantCulture);
-                    using (var modify = installedVersions.OpenSubKey(pro[pro.Length - 1]))
+                    var versionNumber = versionKeyNames[versionKeyNames.Length - 1].Remove(0, 1);
+                    var version = Convert.ToDouble(versionNumber, CultureInfo.InvariantCulture);
+                    using (var versionKey = installedVersions.OpenSubKey(versionKeyNames[versionKeyNames.Length - 1]))
                     {
-                        var servicePack = Convert.ToInt32(modify.GetValue("SP", 0));
-                        return Convert.ToString(value, CultureInfo.InvariantCulture) + ", SP" + Convert.ToString(servicePack);
+                        var servicePack = Convert.ToInt32(versionKey.GetValue("SP", 0));
+                        return Convert.ToString(version, CultureInfo.InvariantCulture) + ", SP" + Convert.ToString(servicePack);
                     }
                 }
             }
@@ -219,8 +216,7 @@ namespace SIDEXIS4_PCCheck
             OpenSubKey(@"SOFTWARE\Microsoft\NET Framework Setup\NDP\v4\Full\"))
             {
                 var releaseKey = Convert.ToInt32(ndpKey.GetValue("Release"));
-                var result = CheckFor45DotVersion(releaseKey);
-                return result;
+                return CheckFor45DotVersion(releaseKey);
             }
         }
 
@@ -255,9 +251,8 @@ namespace SIDEXIS4_PCCheck
                     {
                         if (regKey != null)
                         {
-                            var result = Convert.ToString(regKey.
+                            return Convert.ToString(regKey.
                                 GetValue("LastSuccessTime"));
-                            return result;
                         }
                     }
                 }
@@ -268,9 +263,8 @@ namespace SIDEXIS4_PCCheck
                     {
                         if (regKey != null)
                         {
-                            var result = Convert.ToString(regKey.
+                            return Convert.ToString(regKey.
                                 GetValue("LastSuccessTime"));
-                            return result;
                         }
                     }
                 }
@@ -292,11 +286,11 @@ namespace SIDEXIS4_PCCheck
             {
                 using (var items = searcher.Get())
                 {
-                    var checkmanufacturer = (from item in items.Cast<ManagementBaseObject>() select new { item, manufacturer = item["Manufacturer"].ToString().ToLower() }).
+                    var virtualMachines = (from item in items.Cast<ManagementBaseObject>() select new { item, manufacturer = item["Manufacturer"].ToString().ToLower() }).
                         Where(e => (e.manufacturer == "microsoft corporation" && e.item["Model"].ToString().ToUpperInvariant().Contains("VIRTUAL")) ||
                         e.manufacturer.Contains("parallels") || e.manufacturer.Contains("vmware") || e.item["Model"].ToString() == "VirtualBox").
                         Select(e => e.item);
-                    if (checkmanufacturer.Any())
+                    if (virtualMachines.Any())
                     {
                         return true;
                     }
@@ -307,27 +301,25 @@ namespace SIDEXIS4_PCCheck
 
         public static string TryGetSidexisVersion()
         {
-            var ProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles");
+            var programFiles = Environment.GetEnvironmentVariable("ProgramFiles");
             // Removes " (x86)" so that a 32-bit process still looks in the 64-bit Program Files
             // folder.
-            ProgramFiles = ProgramFiles.Replace(" (x86)", string.Empty);
-            string galileosPlugin = ProgramFiles + @"\Evvovik\Sidexis4\Sidexis4.exe";
-            string myName = "C:\\Sidexis\\Sidexis.exe";
+            programFiles = programFiles.Replace(" (x86)", string.Empty);
+            string sidexis4Path = programFiles + @"\Evvovik\Sidexis4\Sidexis4.exe";
+            string sidexisPath = "C:\\Sidexis\\Sidexis.exe";
 
             // Sidexis4 under Program Files is checked before the fixed C:\Sidexis path. The result
             // is null when neither exists.
-            if (File.Exists(galileosPlugin))
+            if (File.Exists(sidexis4Path))
             {
-                var version = AssemblyName.GetAssemblyName(galileosPlugin).Version;
+                var version = AssemblyName.GetAssemblyName(sidexis4Path).Version;
                 // Keeps the first three parts: "4.3.1.12345" becomes "4.3.1".
-                var value = version.ToString(3);
-                return value;
+                return version.ToString(3);
             }
-            else if (File.Exists(myName))
+            else if (File.Exists(sidexisPath))
             {
-                var version = AssemblyName.GetAssemblyName(myName).Version;
-                var value = version.ToString(3);
-                return value;
+                var version = AssemblyName.GetAssemblyName(sidexisPath).Version;
+                return version.ToString(3);
             }
             return null;
         }
@@ -354,8 +346,8 @@ namespace SIDEXIS4_PCCheck
         /// </summary>
         public static string GetPluginVersion()
         {
-            var ProgramFiles = Environment.GetEnvironmentVariable("ProgramFiles");
-            string galileosPlugin = ProgramFiles + @"\Evvovik\GALILEOS\CBClient\CBClient.exe";
+            var programFiles = Environment.GetEnvironmentVariable("ProgramFiles");
+            string galileosPlugin = programFiles + @"\Evvovik\GALILEOS\CBClient\CBClient.exe";
             try
             {
                 if (File.Exists(galileosPlugin))
@@ -374,7 +366,7 @@ namespace SIDEXIS4_PCCheck
                 MessageBox.Show(ex.Message);
                 return null;
             }
-            string xg3dPlugin = ProgramFiles + @"\Evvovik\XG3D\Plugin\XG3D.exe";
+            string xg3dPlugin = programFiles + @"\Evvovik\XG3D\Plugin\XG3D.exe";
             try
             {
                 var pluginVersion = System.Diagnostics.FileVersionInfo.GetVersionInfo(xg3dPlugin);
@@ -398,7 +390,7 @@ namespace SIDEXIS4_PCCheck
         public static string NetworkSpeed()
         {
             var networkInterfaces = NetworkInterface.GetAllNetworkInterfaces();
-            var speedMbps = (long)0;
+            long speedMbps = 0;
             foreach (var network in networkInterfaces)
             {
                 if (network.Name.Contains("Local Area Connection"))
@@ -414,8 +406,7 @@ namespace SIDEXIS4_PCCheck
                     break;
                 }
             }
-            var results = Convert.ToString(speedMbps);
-            return results;
+            return Convert.ToString(speedMbps);
         }
 
     }
