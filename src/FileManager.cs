@@ -22,8 +22,8 @@ namespace SIDEXIS4_PCCheck
         {
             var currentDir = Environment.CurrentDirectory;
             var currentDirectoryInfo = new DirectoryInfo(currentDir);
-            var configPath = currentDirectoryInfo.GetDirectories().First(directory => directory.Name.Equals("Lists"));
-            _templatePath = GetSecurePathWithBackSlashes(configPath.FullName);
+            var listsDirectory = currentDirectoryInfo.GetDirectories().First(directory => directory.Name.Equals("Lists"));
+            _templatePath = GetSecurePathWithBackSlashes(listsDirectory.FullName);
             _workstationFilePath = _templatePath + "Workstation.xml";
             _hardwareAndPluginsFilePath = _templatePath + "HardwareAndPlugin.xml";
             _resultHardwareAndPluginsFilePath = _templatePath + "ResultHardwareAndPluginView.xml";
@@ -36,8 +36,7 @@ namespace SIDEXIS4_PCCheck
         private static string GetSecurePathWithBackSlashes(string inputPath)
         {
             char[] charsToTrim = { '\\', '/' };
-            var resultString = inputPath.TrimEnd(charsToTrim) + "\\";
-            return resultString;
+            return inputPath.TrimEnd(charsToTrim) + "\\";
         }
 
         public static string WorkstationFilePath()

@@ -39,8 +39,7 @@ namespace SIDEXIS4_PCCheck.Entities
         public PracticeInformation Clone()
         {
             XmlNode currentNode = XmlHelper.SerializeObjectToXmlNode(this);
-            PracticeInformation workstationClone = XmlHelper.DeSerializeXmlNodeToObject(currentNode, GetType()) as PracticeInformation;
-            return workstationClone;
+            return XmlHelper.DeSerializeXmlNodeToObject(currentNode, GetType()) as PracticeInformation;
         }
 
     }

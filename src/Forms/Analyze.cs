@@ -480,7 +480,7 @@ namespace SIDEXIS4_PCCheck.Forms
                     this.dgvHardwareCheck.Rows[0].Cells["SyncServices"].Value           = " nur 2D";
                 }
 
-                // As with SIDICOMPs, a missing version gives red.
+                // As with SIDICOMPS, a missing version gives red.
                 if (this.dgvHardwareCheck.Columns.Contains("SIDEXISiX") && this.dgvHardwareCheck.Rows[0].Cells["SIDEXISiX"].Value.ToString().Contains("True"))
                 {
                     if (_currentVersion  != null && _currentVersion.IsCompatibelWithSidexisiX())

@@ -248,9 +248,9 @@ namespace SIDEXIS4_PCCheck.Forms
             // Otherwise it is written here as "False", so loading always finds it.
             if (!_hardwareToCheck.Contains("DoctorNotifedExamsAndTemplates"))
             {
-                XmlNode httpSendStatus4 = _docXml.CreateElement("DoctorNotifedExamsAndTemplates");
-                httpSendStatus4.InnerText = _doctorNotified.ToString();
-                configList.AppendChild(httpSendStatus4);
+                XmlNode doctorNotifiedNode = _docXml.CreateElement("DoctorNotifedExamsAndTemplates");
+                doctorNotifiedNode.InnerText = _doctorNotified.ToString();
+                configList.AppendChild(doctorNotifiedNode);
             }
 
             _docXml.Save("WorkstationInformation.xml");

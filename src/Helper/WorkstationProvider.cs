@@ -24,7 +24,7 @@ namespace SIDEXIS4_PCCheck.Helper
                 var existWorkstations = LoadExistWorkstation();
 
                 // Stays true only while no stored entry has the same host name.
-                var exist = true;
+                var isNewWorkstation = true;
                 foreach (var workstation in existWorkstations.Workstation)
                 {
                     // string.Equals is ordinal and case-sensitive, so host names differing only in
@@ -32,11 +32,11 @@ namespace SIDEXIS4_PCCheck.Helper
                     if (currentWorkstation.HostName.Equals(workstation.HostName))
                     {
                         mainViewModel.EnableButtonsOnMainView();
-                        exist = false;
+                        isNewWorkstation = false;
                     }
                 }
 
-                if (exist)
+                if (isNewWorkstation)
                 {
                     mainViewModel.WorkstationButton = true;
                     // Loaded as a raw document so the new node is appended without re-serializing

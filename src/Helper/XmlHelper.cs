@@ -120,9 +120,9 @@ namespace SIDEXIS4_PCCheck.Helper
     /// <summary>
     /// Converts the object to an XmlNode. Return the XmlNode and the XmlNode ParentNode
     /// </summary>
-    internal static XmlNode SerializeObjectToXmlNodeWithParent(object testEntity, string rootNodeName)
+    internal static XmlNode SerializeObjectToXmlNodeWithParent(object entity, string rootNodeName)
     {
-      XmlNode node = XmlHelper.SerializeObjectToXmlNode(testEntity);
+      XmlNode node = XmlHelper.SerializeObjectToXmlNode(entity);
       // The parent of a document element is its XmlDocument, so LastChild is the last top-level
       // node of that document.
       if (node.ParentNode != null)
