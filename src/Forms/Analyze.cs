@@ -43,6 +43,9 @@ namespace SIDEXIS4_PCCheck.Forms
             {
                 _report = new DataSet();
                 _report.ReadXml(_docXml);
+                // The reader was fully consumed by ReadXml. Closing it here ends the form's use
+                // of it.
+                _docXml.Close();
             }
             _ds = _report.Copy();
 
@@ -241,9 +244,6 @@ namespace SIDEXIS4_PCCheck.Forms
                     }
                 }
             }
-            // The reader was fully consumed by ReadXml above. Closing it here ends the form's use
-            // of it.
-            _docXml.Close();
         }
 
         public void GetPracticeInformation()
